@@ -34,6 +34,7 @@ namespace App
                 catch {
                     ResetDefaults();
                 }
+                key.Close();
             } else {
                 ResetDefaults();
             }
@@ -55,14 +56,15 @@ namespace App
         {
             // Any registry error is swallowed and the settings are silently not stored.
             try {
-                RegistryKey key = Registry.CurrentUser.CreateSubKey(registryPath);
-                key.SetValue(@"C616F6C7DA93F84501E9DCAD42292B6F", storedUserName);
-                key.SetValue(@"E1EE9F709B0C1DC64F1FE4CE32E590C3", cacheFolder);
-                // Booleans are written as DWORD 1 or 0 to match the int cast and == 1 test in
-                // LoadSettings.
-                key.SetValue(@"BDEA9D73B8764FC0B3ADBB9828B7B815", trackUsage ? 1 : 0);
-                key.SetValue(@"CEDDC777714FF7D9AB4377B6146D2376", checkForUpdates ? 1 : 0);
-                key.SetValue(@"E4227C6B1EA03B3AC76B6BB0BAB82EF4", hostAddress);
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(registryPath)) {
+                    key.SetValue(@"C616F6C7DA93F84501E9DCAD42292B6F", storedUserName);
+                    key.SetValue(@"E1EE9F709B0C1DC64F1FE4CE32E590C3", cacheFolder);
+                    // Booleans are written as DWORD 1 or 0 to match the int cast and == 1 test in
+                    // LoadSettings.
+                    key.SetValue(@"BDEA9D73B8764FC0B3ADBB9828B7B815", trackUsage ? 1 : 0);
+                    key.SetValue(@"CEDDC777714FF7D9AB4377B6146D2376", checkForUpdates ? 1 : 0);
+                    key.SetValue(@"E4227C6B1EA03B3AC76B6BB0BAB82EF4", hostAddress);
+                }
             }
             catch {}
         }
