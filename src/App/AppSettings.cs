@@ -41,7 +41,7 @@ namespace App
             // Creation errors are ignored, so the folder may still be absent afterwards.
             if (!Directory.Exists(cacheFolder)) {
                 try {
-                    DirectoryInfo dir = Directory.CreateDirectory(cacheFolder);
+                    Directory.CreateDirectory(cacheFolder);
                 }
                 catch {}
             }

@@ -24,12 +24,12 @@ namespace App
             Extension = file.Extension;
             Count = 1;
             MaxCount = maxCount;
-            int index = files.Add(file);
+            files.Add(file);
         }
 
         public void AddFile(FileInfo file)
         {            
-            int index = files.Add(file);
+            files.Add(file);
             Count++;
         }
 

@@ -17,21 +17,21 @@ namespace CacheXtraktor
         public static void Message(string msg)
         {
             frmMessage msgForm = new frmMessage(msg, eMsgType.Information);
-            DialogResult result = msgForm.ShowDialog();
+            msgForm.ShowDialog();
             msgForm.Dispose();
         }
 
         public static void Error(string error)
         {
             frmMessage msgForm = new frmMessage(error, eMsgType.Error);
-            DialogResult result = msgForm.ShowDialog();
+            msgForm.ShowDialog();
             msgForm.Dispose();
         }
 
         public static void Warning(string msg)
         {
             frmMessage msgForm = new frmMessage(msg, eMsgType.Warning);
-            DialogResult result = msgForm.ShowDialog();
+            msgForm.ShowDialog();
             msgForm.Dispose();
         }
 
@@ -40,7 +40,7 @@ namespace CacheXtraktor
         /// </summary>
         public static void Information(string msg)
         {
-            DialogResult df = MessageBox.Show(msg, "CacheXtraktor - Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(msg, "CacheXtraktor - Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         public static DialogResult Question(string msg)

@@ -22,7 +22,7 @@ namespace CacheXtraktor
         private void frmSplash_Load(object sender, EventArgs e) 
         {
             lnkWebsite.Text = clsGlobal.m_uHom;
-            LinkLabel.Link link = lnkWebsite.Links.Add(0, clsGlobal.m_uHom.Length, clsGlobal.m_uHom);
+            lnkWebsite.Links.Add(0, clsGlobal.m_uHom.Length, clsGlobal.m_uHom);
             tmrClose.Start();
         }
 
@@ -43,7 +43,7 @@ namespace CacheXtraktor
 
         private void lnkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) 
         {
-            System.Diagnostics.Process process = System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+            System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
         }
 
         /// <summary>
